@@ -21,11 +21,13 @@ public class CharacterMoving : MonoBehaviour {
 				//정해진 이동 범위로만 움직이게 하기
 				if (transform.position.x <= -7f) {
 						transform.position = new Vector2(-7f, transform.position.y);
+						if (moveVector < 0)
+							rigibodyPlayer.velocity = new Vector2(0f, rigibodyPlayer.velocity.y);
 				}
-				// Clamping the position does not zero the velocity, so held input keeps pushing
-				// past the edge and the next frame snaps the character back to 7.
 				if (transform.position.x >= 7f) {
 						transform.position = new Vector2(7f, transform.position.y);
+						if (moveVector > 0)
+							rigibodyPlayer.velocity = new Vector2(0f, rigibodyPlayer.velocity.y);
 				}
 
 				if (moveVector > 0 && !facingRight)

@@ -41,7 +41,7 @@ public class CharacterMoving : MonoBehaviour {
 	/// </summary>
 	private void Flip() {
 		facingRight = !facingRight;
-		Vector2 s = transform.localScale;
+		Vector3 s = transform.localScale;
 		s.x *= -1;
 		transform.localScale = s;
 	}

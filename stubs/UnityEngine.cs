@@ -8,14 +8,18 @@ namespace UnityEngine {
 		public Vector2(float x, float y) { this.x = x; this.y = y; }
 	}
 
+	public struct Vector3 {
+		public float x, y, z;
+	}
+
 	public class Transform {
 		public Vector2 position;
-		public Vector2 localScale = new Vector2(1f, 1f);
+		public Vector3 localScale = new Vector3 { x = 1f, y = 1f, z = 1f };
 	}
 
 	public class GameObject {
-		public Transform transform = new Transform();
-		internal List<MonoBehaviour> components = new List<MonoBehaviour>();
+		public Transform transform = new();
+		internal List<MonoBehaviour> components = new();
 
 		public T AddComponent<T>() where T : MonoBehaviour, new() {
 			T component = new T { gameObject = this };
@@ -35,7 +39,7 @@ namespace UnityEngine {
 	}
 
 	public static class Input {
-		public static Dictionary<string, float> axes = new Dictionary<string, float>();
+		public static Dictionary<string, float> axes = new();
 		public static float GetAxis(string axisName) => axes[axisName];
 	}
 }
